@@ -1,0 +1,11 @@
+using ZALVATIA.Data.Shared.Entities.Interfaces;
+
+namespace ZALVATIA.Logistica.Shared.Entities.Interfaces;
+/// <summary>
+/// Movement type contract. It is not scoped by company or environment.
+/// </summary>
+public interface IMovimentoTipo : IEPSEntityBase
+{
+    public string Codice { get; set; }
+    public string? Descrizione { get; set; }
+}
