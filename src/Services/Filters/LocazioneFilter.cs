@@ -13,11 +13,12 @@ public class LocazioneFilter : ILocazioneFilter
     public Locazione FilterObject { get; set; }
 
     /// <summary>
-    /// Starting from an empty Locazione lets GetExpressions run before any field has been set.
+    /// Starting from a blank Locazione (Numerazione 0, Lato empty, a Piano with an empty
+    /// Descrizione) lets GetExpressions run before any field has been set, adding no predicate.
     /// </summary>
     public LocazioneFilter()
     {
-        FilterObject = new Locazione();
+        FilterObject = new Locazione { Numerazione = 0, Lato = string.Empty, Piano = new Piano { Descrizione = string.Empty } };
     }
 
     public IList<Expression<Func<Locazione, bool>>> GetExpressions()

@@ -38,15 +38,15 @@ public class LogisticaAnagraficheFilterMapper
                     filters.Add(e => e.Lato.Equals(criteria.Value));
                     break;
                 case string x when criteria.FieldName.ToLower().Equals("Numerazione".ToLower()):
-                    // Int32.Parse sits inside the lambda, so a non-numeric value fails only when
+                    // Int16.Parse sits inside the lambda, so a non-numeric value fails only when
                     // the predicate is evaluated, not while mapping.
-                    filters.Add(e => e.Numerazione.Equals(Int32.Parse(criteria.Value)));
+                    filters.Add(e => e.Numerazione.Equals(Int16.Parse(criteria.Value)));
                     break;
                 case string x when criteria.FieldName.ToLower().Equals("PianoCodice".ToLower()):
-                    filters.Add(e => e.PianoCodice.Equals(Int32.Parse(criteria.Value)));
+                    filters.Add(e => e.PianoCodice.Equals(Int16.Parse(criteria.Value)));
                     break;
                 case string x when criteria.FieldName.ToLower().Equals("TipoLocazioneCodice".ToLower()):
-                    filters.Add(e => e.TipoLocazioneCodice.Equals(criteria.Value));
+                    filters.Add(e => e.TipoCodice.Equals(criteria.Value));
                     break;
                 default:
                     break;
@@ -66,7 +66,7 @@ public class LogisticaAnagraficheFilterMapper
                 // OrdineRiferimentoCodice is the only field recognised for tickets, and all others
                 // are dropped.
                 case string x when criteria.FieldName.ToLower().Equals("OrdineRiferimentoCodice".ToLower()):
-                    filters.Add(e => e.OrdineRiferimentoCodice.Equals(criteria.Value));
+                    filters.Add(e => e.OrdineCodice.Equals(criteria.Value));
                     break;
                 default:
                     break;
