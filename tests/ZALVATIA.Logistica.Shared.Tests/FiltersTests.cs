@@ -43,12 +43,14 @@ public class FiltersTests
         Apply(Locazioni, LogisticaAnagraficheFilterMapper.MapLocazioniFilter(Criteria(items)));
 
     [Fact]
-    public void AreaFilter_FindsDescriptionInEitherCase_AndSkipsEmptyDescription()
+    public void AreaFilter_FindsDescriptionInAnyCase_AndSkipsEmptyDescription()
     {
         var nord = new Area { Descrizione = "ZONA NORD" };
-        var aree = new[] { nord, new Area { Descrizione = "ZONA SUD" } };
+        var est = new Area { Descrizione = "Zona Est" };
+        var aree = new[] { nord, new Area { Descrizione = "ZONA SUD" }, est };
 
         Assert.Equal(new[] { nord }, Apply(aree, new AreaFilter { FilterObject = new Area { Descrizione = "nord" } }.GetExpressions()));
+        Assert.Equal(new[] { est }, Apply(aree, new AreaFilter { FilterObject = new Area { Descrizione = "Est" } }.GetExpressions()));
         Assert.Empty(new AreaFilter { FilterObject = new Area() }.GetExpressions());
     }
 

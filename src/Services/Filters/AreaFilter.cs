@@ -18,9 +18,8 @@ public class AreaFilter : IAreaFilter
 
         if (!String.IsNullOrEmpty(FilterObject.Descrizione))
         {
-            // Searching "Nord" becomes Contains("nord") or Contains("NORD"), so only those two
-            // casings of the term match.
-            filters.Add(m => m.Descrizione.Contains(FilterObject.Descrizione.ToLower()) || m.Descrizione.Contains(FilterObject.Descrizione.ToUpper()));
+            // Both sides are lowercased, so "Nord" finds "ZONA NORD", "Zona Nord" and "zona nord".
+            filters.Add(m => m.Descrizione.ToLower().Contains(FilterObject.Descrizione.ToLower()));
         }
 
         return filters;
