@@ -1,5 +1,6 @@
 using ZALVATIA.Data.Shared.Entities;
 using ZALVATIA.Logistica.Shared.Entities.Interfaces;
+using ZALVATIA.Logistica.Shared.Enums;
 using System.Collections.Generic;
 
 namespace ZALVATIA.Logistica.Shared.Entities;
@@ -32,8 +33,8 @@ public class LogisticaElemento : ZALVATIAEntityBase, ILogisticaElemento
     public string MagazzinoCodice { get; set; } = string.Empty;
     public string AreaCodice { get; set; } = string.Empty;
     public string Corsia { get; set; } = string.Empty;
-    public short Numerazione { get; set; } = -1;
-    public short PianoCodice { get; set; } = -1;
+    public short Numerazione { get; set; } = (short)eLocazioneNumerazioni.NULL;
+    public short PianoCodice { get; set; } = (short)eLocazionePiani.NULL;
     public string AziendaCodice { get; set; } = string.Empty;
     public string AmbienteCodice { get; set; } = string.Empty;
     public Locazione? Locazione { get; set; }

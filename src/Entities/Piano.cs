@@ -12,7 +12,7 @@ public class Piano : ZALVATIAEntityExtended, IPiano
 {
     // _____ PROPRIETÀ _____
 
-    public short Codice { get; set; } = -1;
+    public short Codice { get; set; } = (short)eLocazionePiani.NULL;
     /// <summary>
     /// A new level has code -1 and both descriptions set to "NULL", matching eLocazionePiani.NULL.
     /// </summary>

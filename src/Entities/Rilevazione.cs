@@ -1,5 +1,6 @@
 using ZALVATIA.Data.Shared.Entities;
 using ZALVATIA.Logistica.Shared.Entities.Interfaces;
+using ZALVATIA.Logistica.Shared.Enums;
 using System;
 
 namespace ZALVATIA.Logistica.Shared.Entities;
@@ -35,8 +36,8 @@ public class Rilevazione : ZALVATIAEntityExtended, IRilevazione
     /// <summary>
     /// Numbering and level start at -1, the same unset value used by LogisticaElemento.
     /// </summary>
-    public short Numerazione { get; set; } = -1;
-    public short PianoCodice { get; set; } = -1;
+    public short Numerazione { get; set; } = (short)eLocazioneNumerazioni.NULL;
+    public short PianoCodice { get; set; } = (short)eLocazionePiani.NULL;
     public LogisticaElemento? Logistica { get; set; }
     /// <summary>
     /// This is nullable, so a count can be recorded without a linked stock element.

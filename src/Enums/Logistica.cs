@@ -55,7 +55,7 @@ public enum eLocazioneLati
 public enum eLocazioneNumerazioni
 {
     /// <summary>
-    /// -1 is the unset value. LogisticaElemento and Rilevazione use the same literal directly.
+    /// -1 is the unset value. LogisticaElemento and Rilevazione start at it too.
     /// </summary>
     NULL = -1
 }
