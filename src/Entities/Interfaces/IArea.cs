@@ -1,5 +1,4 @@
 using ZALVATIA.Data.Shared.Entities.Interfaces;
-using ZALVATIA.Logistica.Shared.Entities.Interfaces;
 
 namespace ZALVATIA.Logistica.Shared.Entities.Interfaces;
 
