@@ -48,9 +48,9 @@ public interface ILogisticaAnagrService
 
     Task<IEPSPagedList<IPiano>> LoadPiani(IEPSFilter filter);
 
-    Task<IPiano> SavePiano(Piano Piano);
+    Task<IPiano> SavePiano(Piano piano);
 
-    Task<bool> DeletePiano(Piano Piano);
+    Task<bool> DeletePiano(Piano piano);
 
     Task<IEPSPagedList<ITipoArea>> LoadTipiArea(IEPSFilter filter);
 

@@ -17,10 +17,10 @@ public interface ILogisticaInventariService
     Task<IInventario> LoadInventario(int id);
 
     /// <summary>
-    /// This alternative key is the (anno, progreessivo) pair, the same pair that
+    /// This alternative key is the (anno, progressivo) pair, the same pair that
     /// ContabilizzaInventario takes.
     /// </summary>
-    Task<IInventario> LoadInventario(short anno, short progreessivo);
+    Task<IInventario> LoadInventario(short anno, short progressivo);
 
     Task<IInventario> SaveInventario(IInventario entity);
 
